@@ -7,109 +7,6 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
     public partial class UserStorageServiceClient : System.ServiceModel.ClientBase<IUserStorageService>, IUserStorageService {
         
         /// <summary>
-        /// The accessors forward to a field, so adding or removing a handler only changes that
-        /// field. A handler attached twice runs twice.
-        /// </summary>
-        public event System.EventHandler<GetLmoNoteForPinnedItemCompletedEventArgs> GetLmoNoteForPinnedItemCompleted {
-            add {
-                this.ai += value;
-            }
-            remove {
-                this.ai -= value;
-            }
-        }
-        
-        public event System.EventHandler<DeleteLmoNoteForPinnedItemCompletedEventArgs> DeleteLmoNoteForPinnedItemCompleted {
-            add {
-                this.aj += value;
-            }
-            remove {
-                this.aj -= value;
-            }
-        }
-        
-        public event System.EventHandler<GetAllLmoUserCompletedEventArgs> GetAllLmoUserCompleted {
-            add {
-                this.ak += value;
-            }
-            remove {
-                this.ak -= value;
-            }
-        }
-        
-        public event System.EventHandler<GetAllLmoDocumentCompletedEventArgs> GetAllLmoDocumentCompleted {
-            add {
-                this.al += value;
-            }
-            remove {
-                this.al -= value;
-            }
-        }
-        
-        public event System.EventHandler<GetCurrentLocalDbSpaceUsageCompletedEventArgs> GetCurrentLocalDbSpaceUsageCompleted {
-            add {
-                this.am += value;
-            }
-            remove {
-                this.am -= value;
-            }
-        }
-        
-        public event System.EventHandler<SetLocalDbSpaceUsageLimitCompletedEventArgs> SetLocalDbSpaceUsageLimitCompleted {
-            add {
-                this.an += value;
-            }
-            remove {
-                this.an -= value;
-            }
-        }
-        
-        public event System.EventHandler<GetLocalDbSpaceUsageLimitCompletedEventArgs> GetLocalDbSpaceUsageLimitCompleted {
-            add {
-                this.ao += value;
-            }
-            remove {
-                this.ao -= value;
-            }
-        }
-        
-        public event System.EventHandler<GetFreeDiskSpaceAvailableForLocalDbCompletedEventArgs> GetFreeDiskSpaceAvailableForLocalDbCompleted {
-            add {
-                this.ap += value;
-            }
-            remove {
-                this.ap -= value;
-            }
-        }
-        
-        public event System.EventHandler<IsLocalDbSizeReachedMaxLimitCompletedEventArgs> IsLocalDbSizeReachedMaxLimitCompleted {
-            add {
-                this.aq += value;
-            }
-            remove {
-                this.aq -= value;
-            }
-        }
-        
-        public event System.EventHandler<IsLocalDbSizeApproachingMaxLimitCompletedEventArgs> IsLocalDbSizeApproachingMaxLimitCompleted {
-            add {
-                this.ar += value;
-            }
-            remove {
-                this.ar -= value;
-            }
-        }
-        
-        public event System.EventHandler<IsLocalDbSizeLimitShowWarningOnCompletedEventArgs> IsLocalDbSizeLimitShowWarningOnCompleted {
-            add {
-                this.at += value;
-            }
-            remove {
-                this.at -= value;
-            }
-        }
-        
-        /// <summary>
         /// Synchronous form. It blocks the calling thread for the full round trip, so from a UI
         /// thread the Async overload is the non-blocking choice.
         /// </summary>
@@ -164,12 +61,12 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         /// null check fails, the result and any error are dropped, and nothing reports the failure.
         /// </summary>
         private void OnSetLocalDbSizeLimitShowWarningCompleted(object state) {
-            if ((this.f != null)) {
+            if ((this.SetLocalDbSizeLimitShowWarningCompleted != null)) {
                 // The state object is the InvokeAsyncCompletedEventArgs built by ClientBase.
                 // Results holds the one-element array from OnEndSetLocalDbSizeLimitShowWarning, so
                 // it is null or unusable when Error is set.
                 System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                this.f(this, new SetLocalDbSizeLimitShowWarningCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SetLocalDbSizeLimitShowWarningCompleted(this, new SetLocalDbSizeLimitShowWarningCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +141,9 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         /// and any fault without telling anyone.
         /// </summary>
         private void OnTouchLmoDocumentOrEmailCompleted(object state) {
-            if ((this.g != null)) {
+            if ((this.TouchLmoDocumentOrEmailCompleted != null)) {
                 System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                this.g(this, new TouchLmoDocumentOrEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.TouchLmoDocumentOrEmailCompleted(this, new TouchLmoDocumentOrEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -315,9 +212,9 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         }
         
         private void OnDeleteAllEventsForUserCompleted(object state) {
-            if ((this.h != null)) {
+            if ((this.DeleteAllEventsForUserCompleted != null)) {
                 System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                this.h(this, new DeleteAllEventsForUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteAllEventsForUserCompleted(this, new DeleteAllEventsForUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -383,9 +280,9 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         }
         
         private void OnDeleteAllEventsForUserOlderThanGivenDateCompleted(object state) {
-            if ((this.i != null)) {
+            if ((this.DeleteAllEventsForUserOlderThanGivenDateCompleted != null)) {
                 System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                this.i(this, new DeleteAllEventsForUserOlderThanGivenDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteAllEventsForUserOlderThanGivenDateCompleted(this, new DeleteAllEventsForUserOlderThanGivenDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,6 +1,4 @@
 namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UserStorageServiceClient : System.ServiceModel.ClientBase<IUserStorageService>, IUserStorageService {
         // Asynchronous method DeleteAllEventsForUserOlderThanGivenDate
 

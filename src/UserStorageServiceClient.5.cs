@@ -1,6 +1,4 @@
 namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class UserStorageServiceClient : System.ServiceModel.ClientBase<IUserStorageService>, IUserStorageService {
         
         public void GetAllPinnedItemsForALmoDocumentAsync(bool localUsa, string userId, string documentId, int pageSize, int pageNum, int count, string filter, object userState) {

@@ -4,13 +4,7 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
     using System;
 
 
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UserStorageServiceClient : System.ServiceModel.ClientBase<IUserStorageService>, IUserStorageService {
-        private System.ServiceModel.ClientBase<IUserStorageService>.BeginOperationDelegate onBeginIsLocalDbSizeLimitShowWarningOnDelegate;
-        private System.ServiceModel.ClientBase<IUserStorageService>.EndOperationDelegate onEndIsLocalDbSizeLimitShowWarningOnDelegate;
-        private System.Threading.SendOrPostCallback onIsLocalDbSizeLimitShowWarningOnCompletedDelegate;
-        public event System.EventHandler<IsLocalDbSizeLimitShowWarningOnCompletedEventArgs> IsLocalDbSizeLimitShowWarningOnCompleted;
         private object[] OnEndIsLocalDbSizeLimitShowWarningOn(System.IAsyncResult result) {
             bool retVal = this.EndIsLocalDbSizeLimitShowWarningOn(result);
             object[] objArray = new object[1];

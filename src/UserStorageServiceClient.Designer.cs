@@ -1,7 +1,5 @@
 namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
     /// <remarks/>
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class UserStorageServiceClient : System.ServiceModel.ClientBase<IUserStorageService>, IUserStorageService {
         /// <remarks/>
         public void DeleteLmoNoteForPinnedItemAsync(bool localUsa, string userId, string pinId, object userState) {

@@ -261,6 +261,11 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         
         public event System.EventHandler<UpdateEventCompletedEventArgs> UpdateEventCompleted;
         
+        /// <summary>
+        /// Raised when the asynchronous insert of activity events completes. Each completion event
+        /// stays null until a handler subscribes, so a call made with no subscriber finishes
+        /// without any notice reaching the caller.
+        /// </summary>
         public event System.EventHandler<InsertEventsCompletedEventArgs> InsertEventsCompleted;
         
         public event System.EventHandler<GetEventsCompletedEventArgs> GetEventsCompleted;
@@ -269,6 +274,11 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         
         public event System.EventHandler<GetInitEventForLmoDocumentCompletedEventArgs> GetInitEventForLmoDocumentCompleted;
         
+        /// <summary>
+        /// This covers all pinned items on one document, while
+        /// GetMyPinnedItemsForAllLmoDocumentsCompleted covers the caller's own pins across every
+        /// document. Pick the handler to match the call that was made.
+        /// </summary>
         public event System.EventHandler<GetAllPinnedItemsForALmoDocumentCompletedEventArgs> GetAllPinnedItemsForALmoDocumentCompleted;
         
         public event System.EventHandler<GetMyPinnedItemsForAllLmoDocumentsCompletedEventArgs> GetMyPinnedItemsForAllLmoDocumentsCompleted;
@@ -295,8 +305,16 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         
         public event System.EventHandler<DeleteAllPinsForUserCompletedEventArgs> DeleteAllPinsForUserCompleted;
         
+        /// <summary>
+        /// Unlike DeleteAllPinsForUserCompleted, this reports a removal limited to pins older than
+        /// the supplied date.
+        /// </summary>
         public event System.EventHandler<DeleteAllPinsForUserOlderThanGivenDateCompletedEventArgs> DeleteAllPinsForUserOlderThanGivenDateCompleted;
         
+        /// <summary>
+        /// This reports the count for one document, while GetPinCountForAllLmoDocumentsCompleted
+        /// reports counts across all documents.
+        /// </summary>
         public event System.EventHandler<GetPinCountForALmoDocumentCompletedEventArgs> GetPinCountForALmoDocumentCompleted;
         
         public event System.EventHandler<GetPinCountForAllLmoDocumentsCompletedEventArgs> GetPinCountForAllLmoDocumentsCompleted;
