@@ -53,20 +53,21 @@ namespace UserStorageServiceStub {
             return 1;
         }
 
-        private static int AddUser(Store s, LmoUser user) {
-            if (user == null || s.Users.Any(u => u.UserID == user.UserID)) {
+        // Adds the record unless one with the same id is there.
+        private static int AddNew<T>(List<T> records, T record, Func<T, string> id) {
+            if (record == null || records.Any(r => id(r) == id(record))) {
                 return 0;
             }
-            s.Users.Add(user);
+            records.Add(record);
             return 1;
         }
 
+        private static int AddUser(Store s, LmoUser user) {
+            return AddNew(s.Users, user, u => u.UserID);
+        }
+
         private static int AddDocument(Store s, LmoDocument doc) {
-            if (doc == null || s.Documents.Any(d => d.DocumentID == doc.DocumentID)) {
-                return 0;
-            }
-            s.Documents.Add(doc);
-            return 1;
+            return AddNew(s.Documents, doc, d => d.DocumentID);
         }
 
         private static string NewId() {
