@@ -63,33 +63,10 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
             }
         }
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -230,33 +207,10 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
             }
         }
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -621,33 +575,10 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
             }
         }
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1012,33 +943,10 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
             }
         }
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1105,33 +1013,10 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
             }
         }
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inval = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler outval;
-                do {
-                    outval = inval;
-                    System.ComponentModel.PropertyChangedEventHandler newval = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(outval, value)));
-                    inval = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, newval, outval);
-                }
-                while ((inval != outval));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
