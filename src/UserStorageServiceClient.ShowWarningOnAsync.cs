@@ -7,15 +7,14 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
     public partial class UserStorageServiceClient : System.ServiceModel.ClientBase<IUserStorageService>, IUserStorageService {
         private object[] OnEndIsLocalDbSizeLimitShowWarningOn(System.IAsyncResult result) {
             bool retVal = this.EndIsLocalDbSizeLimitShowWarningOn(result);
-            object[] objArray = new object[1];
-            objArray[0] = retVal;
-            return objArray;
+            return new object[] {
+                    retVal};
         }
         private void OnIsLocalDbSizeLimitShowWarningOnCompleted(object state) {
-            System.EventHandler<IsLocalDbSizeLimitShowWarningOnCompletedEventArgs> internalOnCompleteHandlerDelegate = this.IsLocalDbSizeLimitShowWarningOnCompleted;
-            if ((internalOnCompleteHandlerDelegate != null)) {
+            System.EventHandler<IsLocalDbSizeLimitShowWarningOnCompletedEventArgs> handler = this.IsLocalDbSizeLimitShowWarningOnCompleted;
+            if ((handler != null)) {
                 System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserStorageService>.InvokeAsyncCompletedEventArgs)(state));
-                internalOnCompleteHandlerDelegate(this, new IsLocalDbSizeLimitShowWarningOnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                handler(this, new IsLocalDbSizeLimitShowWarningOnCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         public void IsLocalDbSizeLimitShowWarningOnAsync(bool localUsa, string userId) {

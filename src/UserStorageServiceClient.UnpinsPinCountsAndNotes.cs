@@ -562,8 +562,7 @@ namespace Telbeno.Lmo.UserStorageReference.UserStorageServiceReference {
         }
         
         private object[] OnEndGetLmoNoteForPinnedItem(System.IAsyncResult result) {
-            // Unlike the other operations, the result here is a reference type. Results[0] holds
-            // whatever LmoNote, possibly null, the channel deserialized.
+            // Results[0] holds whatever LmoNote, possibly null, the channel deserialized.
             LmoNote retVal = this.EndGetLmoNoteForPinnedItem(result);
             return new object[] {
                         retVal};
